@@ -84,16 +84,14 @@ namespace Ralsatra.ApplicationFramework.Internationalization
                 if (messageString.StartsWith("<", StringComparison.OrdinalIgnoreCase) &&
                     messageString.EndsWith(">", StringComparison.OrdinalIgnoreCase))
                 {
-                    // Every angle bracket in the string is removed, not just the outer pair, so
-                    // any inner "</br>" loses its brackets as well.
-                    messageString = messageString.Replace("<", string.Empty);
-                    messageString = messageString.Replace(">", string.Empty);
+                    // Only the outer pair is removed, so any inner "</br>" stays as it is.
+                    messageString = messageString.Substring(1, messageString.Length - 2);
                 }
 
                 // Check if the message string which will be concatenated ends with a line break
-                if (messageString.Contains("</br>"))
+                if (messageString.EndsWith("</br>", StringComparison.OrdinalIgnoreCase))
                 {
-                    // A string that contains a line break anywhere is appended without formatting
+                    // A string that ends with a line break is appended without formatting
                     // and without an added separator.
                     messageBuilder.Append(messageString);
                 }
@@ -102,12 +100,10 @@ namespace Ralsatra.ApplicationFramework.Internationalization
                     // This message is not the last message string and does not end with a line break
                     if (index < itemsCount - 1)
                     {
-                        // The next item is checked before its own angle brackets are removed, so a
-                        // line break in it counts as one already in place.
                         string nextMessageString = messageStringList.ElementAt(index + 1);
 
                         // Check if the next message string starts with a line break
-                        if (nextMessageString.Contains("</br>"))
+                        if (nextMessageString.StartsWith("</br>", StringComparison.OrdinalIgnoreCase))
                         {
                             // The next item brings its own line break, so none is added here;
                             // adding one would give an empty line.
