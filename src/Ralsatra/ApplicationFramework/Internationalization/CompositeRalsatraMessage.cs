@@ -148,7 +148,7 @@ namespace Ralsatra.ApplicationFramework.Internationalization
             }
 
             CompositeRalsatraMessage compareMessage = obj as CompositeRalsatraMessage;
-            if (compareMessage == (CompositeRalsatraMessage)null)
+            if (compareMessage == null)
             {
                 return (false);
             }
@@ -163,7 +163,7 @@ namespace Ralsatra.ApplicationFramework.Internationalization
         /// </summary>
         public bool Equals(CompositeRalsatraMessage otherCompositeRalsatraMessage)
         {
-            if (otherCompositeRalsatraMessage == (CompositeRalsatraMessage)null)
+            if (otherCompositeRalsatraMessage == null)
             {
                 return (false);
             }

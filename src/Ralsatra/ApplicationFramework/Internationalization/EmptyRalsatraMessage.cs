@@ -44,7 +44,7 @@ namespace Ralsatra.ApplicationFramework.Internationalization
             // Any EmptyRalsatraMessage, including a subclass, is equal to any other; there is no
             // state to compare.
             EmptyRalsatraMessage compareMessage = obj as EmptyRalsatraMessage;
-            if (compareMessage == (EmptyRalsatraMessage)null)
+            if (compareMessage == null)
             {
                 return (false);
             }
@@ -57,7 +57,7 @@ namespace Ralsatra.ApplicationFramework.Internationalization
         /// </summary>
         public bool Equals(EmptyRalsatraMessage otherEmptyRalsatraMessage)
         {
-            if (otherEmptyRalsatraMessage == (EmptyRalsatraMessage)null)
+            if (otherEmptyRalsatraMessage == null)
             {
                 return (false);
             }

@@ -58,7 +58,7 @@ namespace Ralsatra.ApplicationFramework.Internationalization
             }
 
             FixedValueRalsatraMessage compareMessage = obj as FixedValueRalsatraMessage;
-            if (compareMessage == (FixedValueRalsatraMessage)null)
+            if (compareMessage == null)
             {
                 return (false);
             }
@@ -72,7 +72,7 @@ namespace Ralsatra.ApplicationFramework.Internationalization
         /// </summary>
         public bool Equals(FixedValueRalsatraMessage otherFixedValueRalsatraMessage)
         {
-            if (otherFixedValueRalsatraMessage == (FixedValueRalsatraMessage)null)
+            if (otherFixedValueRalsatraMessage == null)
             {
                 return (false);
             }

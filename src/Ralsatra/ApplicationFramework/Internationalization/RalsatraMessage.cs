@@ -56,7 +56,7 @@ namespace Ralsatra.ApplicationFramework.Internationalization
         /// </summary>
         public bool Equals(RalsatraMessage otherRalsatraMessage)
         {
-            if (otherRalsatraMessage == (RalsatraMessage)null)
+            if (otherRalsatraMessage == null)
             {
                 return (false);
             }
