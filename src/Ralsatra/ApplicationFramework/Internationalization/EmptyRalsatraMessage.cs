@@ -9,7 +9,7 @@ namespace Ralsatra.ApplicationFramework.Internationalization
     [Serializable]
     public class EmptyRalsatraMessage : RalsatraMessageBase
     {
-        #region Constructor
+        #region Fields
 
         /// <summary>
         /// Hash guid.
